@@ -1,0 +1,94 @@
+using System.Collections;
+
+
+namespace MelriZo.BD.Central.Collections
+{
+	/// <summary>
+	/// Represents a BDC_MTD_D_FORMULARIOS_IMPUESTOEntity enumerator
+	/// </summary>
+	public class BDC_MTD_D_FORMULARIOS_IMPUESTOEntityEnumerator : System.Collections.IEnumerator
+	{
+		/// <summary>
+		/// Every call is forwarded to this untyped enumerator; the class adds only the typed
+		/// Current.
+		/// </summary>
+		private System.Collections.IEnumerator baseEnumerator;
+		private System.Collections.IEnumerable temp;
+
+		/// <summary>
+		/// The constructor for a typed enumerator
+		/// </summary>
+		public BDC_MTD_D_FORMULARIOS_IMPUESTOEntityEnumerator(BDC_MTD_D_FORMULARIOS_IMPUESTOEntityCollection mappings)
+		{
+			// The source is cast to the non-generic interface so the base enumerator is used and
+			// not the typed GetEnumerator, which would construct this class again.
+			this.temp = ((System.Collections.IEnumerable)(mappings));
+			this.baseEnumerator = temp.GetEnumerator();
+		}
+		
+		/// <summary>
+		/// The constructor for a typed enumerator using a dictionary
+		/// </summary>
+		public BDC_MTD_D_FORMULARIOS_IMPUESTOEntityEnumerator(BDC_MTD_D_FORMULARIOS_IMPUESTOEntityDictionary mappings)
+		{
+			// The enumerator walks the dictionary as IEnumerable, so its items come from the
+			// dictionary's own enumerator.
+			this.temp = (System.Collections.IEnumerable)(mappings);
+			this.baseEnumerator = temp.GetEnumerator();
+		}
+		
+		/// <summary>
+		/// Returns the current BDC_MTD_D_FORMULARIOS_IMPUESTOEntity object from the enumerator
+		/// </summary>
+		public BDC_MTD_D_FORMULARIOS_IMPUESTOEntity Current
+		{
+			// Reading this before the first MoveNext or after MoveNext returns false throws. The
+			// cast also throws if the item has another type.
+			get { return (BDC_MTD_D_FORMULARIOS_IMPUESTOEntity)(this.baseEnumerator.Current); }
+		}
+
+		/// <summary>
+		/// Returns the base Current object
+		/// </summary>
+		object IEnumerator.Current
+		{
+			// The untyped view returns the item without a cast.
+			get { return baseEnumerator.Current; }
+		}
+
+		/// <summary>
+		/// Moves the enumerator to the next item in the collection
+		/// </summary>
+		public bool MoveNext()
+		{
+			// This returns false once the items are exhausted, and false at once on an empty
+			// collection.
+			return baseEnumerator.MoveNext();
+		}
+		
+		/// <summary>
+		/// Moves the enumerator to the next item in the collection
+		/// </summary>
+		bool System.Collections.IEnumerator.MoveNext()
+		{
+			return baseEnumerator.MoveNext();
+		}
+		
+		/// <summary>
+		/// Resets the enumerator
+		/// </summary>
+		public void Reset()
+		{
+			// After this, MoveNext must be called again before Current can be read.
+			baseEnumerator.Reset();
+		}
+		
+		/// <summary>
+		/// Resets the enumerator
+		/// </summary>
+		void System.Collections.IEnumerator.Reset()
+		{
+			baseEnumerator.Reset();
+		}
+	}
+}

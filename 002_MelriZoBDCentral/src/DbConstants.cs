@@ -1,0 +1,16 @@
+using Adapdev.Data;
+
+
+namespace MelriZo.BD.Central
+{
+	/// <summary>
+	/// Shared provider, dialect and connection settings read by every DAO constructor in this
+	/// namespace.
+	/// </summary>
+	public class DbConstants
+	{
+		public static readonly DbProviderType DatabaseProviderType = DbProviderType.ORACLE;
+		public static readonly DbType DatabaseType = DbType.ORACLE;
+  		public static readonly string ConnectionString = @"Data Source=db.example; User ID=app_user; Password=<password>; Integrated Security=no;";
+	}
+}

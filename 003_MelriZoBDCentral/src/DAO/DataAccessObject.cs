@@ -1,0 +1,10 @@
+namespace DAO {
+	/// <summary>
+	/// Empty base type with no state or members.
+	/// </summary>
+	public class DataAccessObject {
+
+		public DataAccessObject() {
+		}
+	}
+}
