@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace EVRITEC.Bancos.Utiles
+namespace EVRITEC.Controles
 {
 	/// <summary>
 	/// Summary description for FormMensaje.

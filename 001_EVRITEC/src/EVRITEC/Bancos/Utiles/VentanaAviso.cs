@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System.Data;
 
-namespace EVRITEC.Bancos.Utiles
+namespace EVRITEC.Controles
 {
 	/// <summary>
 	/// Values start at 1, so default(VentanaAvisoModo), used by the overloads without a mode, is 0
@@ -13,7 +13,14 @@ namespace EVRITEC.Bancos.Utiles
 		Atención=2,
 		Pregunta=3,
 		PreguntaSiNo=4,
-		Información=5
+		Información=5,
+		Ninguna=6,
+		// Names used by the windows, each equal to the mode whose icon and buttons fit.
+		Advertencia=Atención,
+		Mensaje=Información,
+		Confirmacion=PreguntaSiNo,
+		AceptarCancelar=Atención,
+		OKCancelar=PreguntaSiNo
 	}
     /// <summary>
     /// Static front end that builds a FormMensaje and shows it modally, returning the button the

@@ -1,0 +1,42 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Backend.Tests
+{
+	/// <summary>
+	/// Answers the modal windows that the code under test opens, from a timer that runs inside
+	/// their message loop.
+	/// </summary>
+	internal static class Pantalla
+	{
+		/// <summary>
+		/// Runs accion on each window of type tipo as it opens, while llamada runs.
+		/// </summary>
+		public static T Responder<T>(string tipo, Action<Form> accion, Func<T> llamada)
+		{
+			Timer timer = new Timer { Interval = 50 };
+			Form atendido = null;
+			timer.Tick += delegate
+			{
+				Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.GetType().Name == tipo && x.Visible);
+				if (f != null && f != atendido)
+				{
+					atendido = f;
+					accion(f);
+				}
+			};
+			timer.Start();
+			try { return llamada(); }
+			finally { timer.Stop(); timer.Dispose(); }
+		}
+
+		public static void Pulsar(Form f, string boton)
+		{
+			((Button)f.Controls[boton]).PerformClick();
+		}
+	}
+}
