@@ -17,11 +17,17 @@ namespace MelriZo.BD.Central
         /// <summary>
         /// Numeric fields start at 0 and VALOR_C starts as an empty string, so a new entity never
         /// holds null in these fields.
+        /// BDCO_CODIGO_ADMINISTRACION and BDCO_SECUENCIA_FORMULARIO match
+        /// ADMI_CODIGO_ADMINISTRACION and SECUENCIA_FORMULARIO on the return header by name.
         /// </summary>
         private decimal _BDCO_CODIGO_ADMINISTRACION = 0;
         private decimal _BDCO_SECUENCIA_FORMULARIO = 0;
         private decimal _IDENTIFICADOR_CASILLA = 0;
         private decimal _RENGLON = 0;
+        /// <summary>
+        /// A box value is kept both as text in VALOR_C and as a number in VALOR_N; both start empty
+        /// or 0, so an unset box cannot be told from a real zero.
+        /// </summary>
         private string _VALOR_C = "";
         private decimal _VALOR_N = 0;
 

@@ -11,6 +11,6 @@ namespace MelriZo.BD.Central
 	{
 		public static readonly DbProviderType DatabaseProviderType = DbProviderType.ORACLE;
 		public static readonly DbType DatabaseType = DbType.ORACLE;
-  		public static readonly string ConnectionString = @"Data Source=db.example; User ID=app_user; Password=<password>; Integrated Security=no;";
+  		public static readonly string ConnectionString = System.Configuration.ConfigurationManager.AppSettings["ConnectionString"];
 	}
 }
