@@ -10,7 +10,6 @@ namespace EnvioMedio
 	using EVRITEC.Controles.TextBox;
 	using MelriZo.MDIChilds;
 	using MelriZo.Validaciones;
-	using ColorProgressBar;
 	using MelriZo.SIT.UtilesEncriptacion;
 
 	/// <summary>
