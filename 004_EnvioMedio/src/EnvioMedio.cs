@@ -655,7 +655,7 @@ namespace EnvioMedio
 			// here.
 			string tm = this.CBXTipo.SelectedItem.ToString ();
             //Key de Encriptacion
-            MelriZo.SIT.UtilesEncriptacion.Reader.StrPrivateKey = "RSA_PRIVATE_KEY_PLACEHOLDER";
+            MelriZo.SIT.UtilesEncriptacion.Reader.StrPrivateKey = System.Configuration.ConfigurationManager.AppSettings["StrPrivateKey"];
 
 
 			string mes;
@@ -810,7 +810,7 @@ namespace EnvioMedio
 						string Archivo = OpenFile.FileName;
 
 						ReaderDEC oReader = new ReaderDEC();
-						MelriZo.SIT.UtilesEncriptacion.Reader.StrPrivateKey="RSA_PRIVATE_KEY_PLACEHOLDER";
+						MelriZo.SIT.UtilesEncriptacion.Reader.StrPrivateKey=System.Configuration.ConfigurationManager.AppSettings["StrPrivateKey"];
 
 						oReader.Consolidado(Archivo);
 

@@ -62,6 +62,69 @@ namespace Backend.Tests
 			Assert.True(w.IsDisposed);
 		}
 
+		[Theory]
+		[InlineData("LCV", "LCV", "LCV.DS2")]
+		[InlineData("IATA", "IATA", "IATA.DSS")]
+		[InlineData("RCIVA", "", "planilla")]
+		public void CargarReadsTheMediaFileOfEachType(string tipo, string prefijo, string entrada)
+		{
+			string aviso = CargarArchivo(tipo, prefijo + "1234560200603a.dec", entrada, DecFiles.Xml("1234560", "03", "2006"), "1234560", out string[] mensajes);
+			Assert.Equal("Cargar DLL ", aviso);
+			Assert.Empty(mensajes);
+		}
+
+		[Fact]
+		public void CargarListsWhatTheFileDoesNotMatch()
+		{
+			string aviso = CargarArchivo("LCV", "LCV1234560200603b.dec", "LCV.DS2", DecFiles.Xml("1020307", "04", "2007"), "1234560", out string[] mensajes);
+			Assert.Equal("Existen errores en la captura", aviso);
+			Assert.Equal(new[] { "El NIT del Archivo no coincide con el ingresado", "El mes del Archivo no coincide con el ingresado", "El año del Archivo no coincide con el ingresado" }, mensajes);
+		}
+
+		[Fact]
+		public void CargarReportsAFileOfAnotherTypeAndAFileThatIsNoDec()
+		{
+			string detalle = CargarArchivo("IATA", "IATA1234560200603c.dec", "LCV.DS2", DecFiles.Xml("1234560", "03", "2006"), "1234560", out string[] mensajes);
+			Assert.Equal("Error en el tipo de archivo elegido. Verifique el tipo de información", detalle);
+
+			detalle = CargarArchivo("LCV", "LCV1234560200603d.dec", null, System.Text.Encoding.ASCII.GetBytes(new string('x', 500)), "1234560", out mensajes);
+			Assert.NotEmpty(detalle);
+			Assert.NotEqual("Error en el tipo de archivo elegido. Verifique el tipo de información", detalle);
+		}
+
+		/// <summary>
+		/// Writes the file (a .dec holding entrada, or the bytes as they are when entrada is null),
+		/// picks it in the window's file dialog after Cargar with that NIT and March 2006, and
+		/// gives the message window's detail, or its message when it has none.
+		/// </summary>
+		private static string CargarArchivo(string tipo, string nombre, string entrada, byte[] datos, string nit, out string[] mensajes)
+		{
+			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), nombre);
+			if (entrada == null)
+				System.IO.File.WriteAllBytes(path, datos);
+			else
+				DecFiles.Write(path, new System.Collections.Generic.Dictionary<string, byte[]> { { entrada, datos } });
+			using (EnvioMedio.EnvioMedio w = Abrir(nit, "3", "2006"))
+			{
+				Campo<ComboBox>(w, "CBXTipo").SelectedItem = tipo;
+				string aviso = null;
+				// The file name is typed into the dialog's name box and Open is pressed, as a user does.
+				Pantalla.Responder("DialogForm", f =>
+				{
+					f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+					f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+				},
+					() => Pantalla.Responder("FormMensaje", f =>
+					{
+						string detalle = f.Controls["detalleMensaje"].Text;
+						aviso = detalle != "" ? detalle : f.Controls["labelMensaje"].Text;
+						Pantalla.Pulsar(f, "boton3");
+					}, () => Cargar(w)));
+				mensajes = Mensajes(w);
+				return aviso;
+			}
+		}
+
 		internal static EnvioMedio.EnvioMedio Abrir(string nit, string mes, string anio)
 		{
 			EnvioMedio.EnvioMedio w = new EnvioMedio.EnvioMedio();
