@@ -1607,7 +1607,7 @@ namespace MelriZo.IATA
         private void Eliminar()
         {
             DialogResult resultado;
-            resultado = EVRITEC.Controles.VentanaAviso.Mostrar(EVRITEC.Controles.VentanaAvisoModo.Confirmacion, EVRITEC.Controles.Mensajes.GetMensaje(122, "dependiente"));
+            resultado = EVRITEC.Controles.VentanaAviso.Mostrar(EVRITEC.Controles.VentanaAvisoModo.Confirmacion, MelriZo.ControlMensajes.Mensajes.GetMensaje(122, "dependiente"));
             if (resultado == DialogResult.Yes)
             {
                 MelriZo.BD.Empleador.IATA_CabeceraDAO dao = new MelriZo.BD.Empleador.IATA_CabeceraDAO();

@@ -108,12 +108,7 @@ namespace Backend.Tests
 			{
 				Campo<ComboBox>(w, "CBXTipo").SelectedItem = tipo;
 				string aviso = null;
-				// The file name is typed into the dialog's name box and Open is pressed, as a user does.
-				Pantalla.Responder("DialogForm", f =>
-				{
-					f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-					f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-				},
+				Pantalla.Responder("DialogForm", f => Pantalla.Elegir(f, path),
 					() => Pantalla.Responder("FormMensaje", f =>
 					{
 						string detalle = f.Controls["detalleMensaje"].Text;

@@ -38,5 +38,15 @@ namespace Backend.Tests
 		{
 			((Button)f.Controls[boton]).PerformClick();
 		}
+
+		/// <summary>
+		/// Picks path in an open file dialog: types it into the name box and presses Open, as a
+		/// user does.
+		/// </summary>
+		public static void Elegir(Form dialogo, string path)
+		{
+			dialogo.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+			dialogo.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+		}
 	}
 }

@@ -1,0 +1,30 @@
+namespace MelriZo.BD.Empleador
+{
+	using System;
+
+	/// <summary>
+	/// Entity Base AGENTES: an agent registered to declare, active while Estado is "A".
+	/// </summary>
+	[Serializable]
+	public class AgentesEntityBase
+	{
+		/// <summary>
+		/// 0 means unset: SelectAgentesByExample then does not filter on the NIT.
+		/// </summary>
+		private decimal _NIT = 0;
+		private string _Estado = "";
+
+
+		public decimal NIT
+		{
+			get { return _NIT; }
+			set { _NIT = value; }
+		}
+
+		public string Estado
+		{
+			get { return _Estado; }
+			set { _Estado = value; }
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using Adapdev.Data;
+
+
+namespace MelriZo.BD.Empleador
+{
+	/// <summary>
+	/// Shared provider, dialect and connection settings read by every DAO constructor in this
+	/// namespace. The connection string is the appSettings key ConnectionString, as in
+	/// MelriZo.BD.Central.
+	/// </summary>
+	public class DbConstants
+	{
+		public static readonly DbProviderType DatabaseProviderType = DbProviderType.ORACLE;
+		public static readonly DbType DatabaseType = DbType.ORACLE;
+		public static readonly string ConnectionString = System.Configuration.ConfigurationManager.AppSettings["ConnectionString"];
+	}
+}
