@@ -13,22 +13,12 @@ namespace MelriZo.BD.Empleador
 		}
 
 		/// <summary>
-		/// The agents (AgentesEntity) whose Estado equals the example's, and its NIT too when the
-		/// example's NIT is not 0, in NIT order.
+		/// The agents (AgentesEntity) whose Estado equals the example's, in NIT order.
 		/// </summary>
 		public IList SelectAgentesByExample(AgentesEntity example)
 		{
-			string sql = "SELECT " + COLUMN_NIT + ", " + COLUMN_ESTADO + " FROM AGENTES WHERE " + COLUMN_ESTADO + " = :ESTADO";
-			if (example.NIT != 0)
-			{
-				sql += " AND " + COLUMN_NIT + " = :NIT";
-			}
-			IDbCommand command = CreateCommand(sql + " ORDER BY " + COLUMN_NIT);
-			AddParameter(command, COLUMN_ESTADO, example.Estado);
-			if (example.NIT != 0)
-			{
-				AddParameter(command, COLUMN_NIT, example.NIT);
-			}
+			IDbCommand command = CreateCommand("SELECT " + COLUMN_NIT + ", " + COLUMN_ESTADO + " FROM AGENTES WHERE " + COLUMN_ESTADO + " = :ESTADO ORDER BY " + COLUMN_NIT);
+			DbConstants.AddParameter(command, COLUMN_ESTADO, example.Estado);
 			return Select(command);
 		}
 	}

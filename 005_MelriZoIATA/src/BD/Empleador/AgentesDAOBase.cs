@@ -21,17 +21,6 @@ namespace MelriZo.BD.Empleador
 			: base(DbConstants.DatabaseProviderType, DbConstants.DatabaseType, "AGENTES", DbConstants.ConnectionString) { }
 
 		/// <summary>
-		/// Adds one :NAME parameter to the command.
-		/// </summary>
-		protected static void AddParameter(IDbCommand command, string name, object value)
-		{
-			IDbDataParameter parameter = command.CreateParameter();
-			parameter.ParameterName = ":" + name;
-			parameter.Value = value;
-			command.Parameters.Add(parameter);
-		}
-
-		/// <summary>
 		/// Each column is mapped in a separate try block, so one bad or missing column leaves only
 		/// that property at its default.
 		/// </summary>
@@ -65,8 +54,8 @@ namespace MelriZo.BD.Empleador
 		{
 			AgentesEntity entity = (AgentesEntity) o;
 			IDbCommand command = CreateCommand("INSERT INTO AGENTES ( " + COLUMN_NIT + ", " + COLUMN_ESTADO + " ) VALUES ( :NIT, :ESTADO )");
-			AddParameter(command, COLUMN_NIT, entity.NIT);
-			AddParameter(command, COLUMN_ESTADO, entity.Estado);
+			DbConstants.AddParameter(command, COLUMN_NIT, entity.NIT);
+			DbConstants.AddParameter(command, COLUMN_ESTADO, entity.Estado);
 			return command;
 		}
 
@@ -75,8 +64,8 @@ namespace MelriZo.BD.Empleador
 		{
 			AgentesEntity entity = (AgentesEntity) o;
 			IDbCommand command = CreateCommand("UPDATE AGENTES SET " + COLUMN_ESTADO + " = :ESTADO WHERE " + COLUMN_NIT + " = :NIT");
-			AddParameter(command, COLUMN_ESTADO, entity.Estado);
-			AddParameter(command, COLUMN_NIT, entity.NIT);
+			DbConstants.AddParameter(command, COLUMN_ESTADO, entity.Estado);
+			DbConstants.AddParameter(command, COLUMN_NIT, entity.NIT);
 			return command;
 		}
 
@@ -84,7 +73,7 @@ namespace MelriZo.BD.Empleador
 		protected override IDbCommand CreateDeleteOneCommand(object id)
 		{
 			IDbCommand command = CreateCommand("DELETE FROM AGENTES WHERE " + COLUMN_NIT + " = :NIT");
-			AddParameter(command, COLUMN_NIT, id);
+			DbConstants.AddParameter(command, COLUMN_NIT, id);
 			return command;
 		}
 
@@ -92,7 +81,7 @@ namespace MelriZo.BD.Empleador
 		protected override IDbCommand CreateSelectOneCommand(object id)
 		{
 			IDbCommand command = CreateCommand("SELECT " + COLUMN_NIT + ", " + COLUMN_ESTADO + " FROM AGENTES WHERE " + COLUMN_NIT + " = :NIT");
-			AddParameter(command, COLUMN_NIT, id);
+			DbConstants.AddParameter(command, COLUMN_NIT, id);
 			return command;
 		}
 	}

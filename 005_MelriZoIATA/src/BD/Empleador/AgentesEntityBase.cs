@@ -8,9 +8,6 @@ namespace MelriZo.BD.Empleador
 	[Serializable]
 	public class AgentesEntityBase
 	{
-		/// <summary>
-		/// 0 means unset: SelectAgentesByExample then does not filter on the NIT.
-		/// </summary>
 		private decimal _NIT = 0;
 		private string _Estado = "";
 

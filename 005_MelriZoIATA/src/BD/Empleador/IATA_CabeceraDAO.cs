@@ -22,10 +22,10 @@ namespace MelriZo.BD.Empleador
 				COLUMN_CANTIDADREGISTROS + ", " + COLUMN_ULTIMOESTADO +
 				" FROM IATA_CABECERA WHERE " + COLUMN_NIT + " = :NIT AND " + COLUMN_MESPERIODO + " = :MESPERIODO AND " +
 				COLUMN_ANIOPERIODO + " = :ANIOPERIODO AND " + COLUMN_ULTIMOESTADO + " = :ULTIMOESTADO ORDER BY " + COLUMN_IDCABECERA);
-			AddParameter(command, COLUMN_NIT, example.NIT);
-			AddParameter(command, COLUMN_MESPERIODO, example.MesPeriodo);
-			AddParameter(command, COLUMN_ANIOPERIODO, example.AnioPeriodo);
-			AddParameter(command, COLUMN_ULTIMOESTADO, example.UltimoEstado);
+			DbConstants.AddParameter(command, COLUMN_NIT, example.NIT);
+			DbConstants.AddParameter(command, COLUMN_MESPERIODO, example.MesPeriodo);
+			DbConstants.AddParameter(command, COLUMN_ANIOPERIODO, example.AnioPeriodo);
+			DbConstants.AddParameter(command, COLUMN_ULTIMOESTADO, example.UltimoEstado);
 			return Select(command);
 		}
 	}

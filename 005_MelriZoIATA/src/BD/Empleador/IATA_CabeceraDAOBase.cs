@@ -27,17 +27,6 @@ namespace MelriZo.BD.Empleador
 			: base(DbConstants.DatabaseProviderType, DbConstants.DatabaseType, "IATA_CABECERA", DbConstants.ConnectionString) { }
 
 		/// <summary>
-		/// Adds one :NAME parameter to the command.
-		/// </summary>
-		protected static void AddParameter(IDbCommand command, string name, object value)
-		{
-			IDbDataParameter parameter = command.CreateParameter();
-			parameter.ParameterName = ":" + name;
-			parameter.Value = value;
-			command.Parameters.Add(parameter);
-		}
-
-		/// <summary>
 		/// Each column is mapped in a separate try block, so one bad or missing column leaves only
 		/// that property at its default.
 		/// </summary>
@@ -112,11 +101,11 @@ namespace MelriZo.BD.Empleador
 			IDbCommand command = CreateCommand("INSERT INTO IATA_CABECERA ( " + COLUMN_NIT + ", " + COLUMN_MESPERIODO + ", " + COLUMN_ANIOPERIODO + ", " +
 				COLUMN_CANTIDADREGISTROS + ", " + COLUMN_ULTIMOESTADO +
 				" ) VALUES ( :NIT, :MESPERIODO, :ANIOPERIODO, :CANTIDADREGISTROS, :ULTIMOESTADO )");
-			AddParameter(command, COLUMN_NIT, entity.NIT);
-			AddParameter(command, COLUMN_MESPERIODO, entity.MesPeriodo);
-			AddParameter(command, COLUMN_ANIOPERIODO, entity.AnioPeriodo);
-			AddParameter(command, COLUMN_CANTIDADREGISTROS, entity.CantidadRegistros);
-			AddParameter(command, COLUMN_ULTIMOESTADO, entity.UltimoEstado);
+			DbConstants.AddParameter(command, COLUMN_NIT, entity.NIT);
+			DbConstants.AddParameter(command, COLUMN_MESPERIODO, entity.MesPeriodo);
+			DbConstants.AddParameter(command, COLUMN_ANIOPERIODO, entity.AnioPeriodo);
+			DbConstants.AddParameter(command, COLUMN_CANTIDADREGISTROS, entity.CantidadRegistros);
+			DbConstants.AddParameter(command, COLUMN_ULTIMOESTADO, entity.UltimoEstado);
 			return command;
 		}
 
@@ -134,12 +123,12 @@ namespace MelriZo.BD.Empleador
 				COLUMN_CANTIDADREGISTROS + " = :CANTIDADREGISTROS, " +
 				COLUMN_ULTIMOESTADO + " = :ULTIMOESTADO" +
 				" WHERE " + COLUMN_IDCABECERA + " = :IDCABECERA");
-			AddParameter(command, COLUMN_NIT, entity.NIT);
-			AddParameter(command, COLUMN_MESPERIODO, entity.MesPeriodo);
-			AddParameter(command, COLUMN_ANIOPERIODO, entity.AnioPeriodo);
-			AddParameter(command, COLUMN_CANTIDADREGISTROS, entity.CantidadRegistros);
-			AddParameter(command, COLUMN_ULTIMOESTADO, entity.UltimoEstado);
-			AddParameter(command, COLUMN_IDCABECERA, entity.IdCabecera);
+			DbConstants.AddParameter(command, COLUMN_NIT, entity.NIT);
+			DbConstants.AddParameter(command, COLUMN_MESPERIODO, entity.MesPeriodo);
+			DbConstants.AddParameter(command, COLUMN_ANIOPERIODO, entity.AnioPeriodo);
+			DbConstants.AddParameter(command, COLUMN_CANTIDADREGISTROS, entity.CantidadRegistros);
+			DbConstants.AddParameter(command, COLUMN_ULTIMOESTADO, entity.UltimoEstado);
+			DbConstants.AddParameter(command, COLUMN_IDCABECERA, entity.IdCabecera);
 			return command;
 		}
 
@@ -150,7 +139,7 @@ namespace MelriZo.BD.Empleador
 		protected override IDbCommand CreateDeleteOneCommand(object id)
 		{
 			IDbCommand command = CreateCommand("DELETE FROM IATA_CABECERA WHERE " + COLUMN_IDCABECERA + " = :IDCABECERA");
-			AddParameter(command, COLUMN_IDCABECERA, id);
+			DbConstants.AddParameter(command, COLUMN_IDCABECERA, id);
 			return command;
 		}
 
@@ -164,7 +153,7 @@ namespace MelriZo.BD.Empleador
 			IDbCommand command = CreateCommand("SELECT " + COLUMN_NIT + ", " + COLUMN_MESPERIODO + ", " + COLUMN_ANIOPERIODO + ", " +
 				COLUMN_CANTIDADREGISTROS + ", " + COLUMN_ULTIMOESTADO + ", " + COLUMN_FECHASISTEMA + ", " + COLUMN_IDCABECERA +
 				" FROM IATA_CABECERA WHERE " + COLUMN_IDCABECERA + " = :IDCABECERA");
-			AddParameter(command, COLUMN_IDCABECERA, id);
+			DbConstants.AddParameter(command, COLUMN_IDCABECERA, id);
 			return command;
 		}
 	}

@@ -41,17 +41,6 @@ namespace MelriZo.BD.Empleador
 			: base(DbConstants.DatabaseProviderType, DbConstants.DatabaseType, "IATA_DETALLE", DbConstants.ConnectionString) { }
 
 		/// <summary>
-		/// Adds one :NAME parameter to the command.
-		/// </summary>
-		protected static void AddParameter(IDbCommand command, string name, object value)
-		{
-			IDbDataParameter parameter = command.CreateParameter();
-			parameter.ParameterName = ":" + name;
-			parameter.Value = value;
-			command.Parameters.Add(parameter);
-		}
-
-		/// <summary>
 		/// Each column is mapped in a separate try block, so one bad or missing column leaves only
 		/// that property at its default.
 		/// </summary>
@@ -194,19 +183,19 @@ namespace MelriZo.BD.Empleador
 		/// </summary>
 		private static void AddValueParameters(IDbCommand command, IATA_DetalleEntity entity)
 		{
-			AddParameter(command, COLUMN_IDCABECERA, entity.IdCabecera);
-			AddParameter(command, COLUMN_PRESENTACION, entity.Presentacion);
-			AddParameter(command, COLUMN_TRANSACCION, entity.Transaccion);
-			AddParameter(command, COLUMN_CODIGOSERVICIO, entity.CodigoServicio);
-			AddParameter(command, COLUMN_NUMEROFACTURA, entity.NumeroFactura);
-			AddParameter(command, COLUMN_ORIGENSERVICIO, entity.OrigenServicio);
-			AddParameter(command, COLUMN_FECHATRANSACCION, entity.FechaTransaccion);
-			AddParameter(command, COLUMN_CODIGOIATA, entity.CodigoIATA);
-			AddParameter(command, COLUMN_NOMBRE, entity.Nombre);
-			AddParameter(command, COLUMN_PRECIOMASIMPUESTO, entity.PrecioMasImpuesto);
-			AddParameter(command, COLUMN_MONEDA, entity.Moneda);
-			AddParameter(command, COLUMN_TIPOCAMBIOVENTA, entity.TipoCambioVenta);
-			AddParameter(command, COLUMN_LUGAR, entity.Lugar);
+			DbConstants.AddParameter(command, COLUMN_IDCABECERA, entity.IdCabecera);
+			DbConstants.AddParameter(command, COLUMN_PRESENTACION, entity.Presentacion);
+			DbConstants.AddParameter(command, COLUMN_TRANSACCION, entity.Transaccion);
+			DbConstants.AddParameter(command, COLUMN_CODIGOSERVICIO, entity.CodigoServicio);
+			DbConstants.AddParameter(command, COLUMN_NUMEROFACTURA, entity.NumeroFactura);
+			DbConstants.AddParameter(command, COLUMN_ORIGENSERVICIO, entity.OrigenServicio);
+			DbConstants.AddParameter(command, COLUMN_FECHATRANSACCION, entity.FechaTransaccion);
+			DbConstants.AddParameter(command, COLUMN_CODIGOIATA, entity.CodigoIATA);
+			DbConstants.AddParameter(command, COLUMN_NOMBRE, entity.Nombre);
+			DbConstants.AddParameter(command, COLUMN_PRECIOMASIMPUESTO, entity.PrecioMasImpuesto);
+			DbConstants.AddParameter(command, COLUMN_MONEDA, entity.Moneda);
+			DbConstants.AddParameter(command, COLUMN_TIPOCAMBIOVENTA, entity.TipoCambioVenta);
+			DbConstants.AddParameter(command, COLUMN_LUGAR, entity.Lugar);
 		}
 
 
@@ -235,7 +224,7 @@ namespace MelriZo.BD.Empleador
 			}
 			IDbCommand command = CreateCommand(sql + " WHERE " + COLUMN_IDDETALLE + " = :IDDETALLE");
 			AddValueParameters(command, entity);
-			AddParameter(command, COLUMN_IDDETALLE, entity.IdDetalle);
+			DbConstants.AddParameter(command, COLUMN_IDDETALLE, entity.IdDetalle);
 			return command;
 		}
 
@@ -243,7 +232,7 @@ namespace MelriZo.BD.Empleador
 		protected override IDbCommand CreateDeleteOneCommand(object id)
 		{
 			IDbCommand command = CreateCommand("DELETE FROM IATA_DETALLE WHERE " + COLUMN_IDDETALLE + " = :IDDETALLE");
-			AddParameter(command, COLUMN_IDDETALLE, id);
+			DbConstants.AddParameter(command, COLUMN_IDDETALLE, id);
 			return command;
 		}
 
@@ -252,7 +241,7 @@ namespace MelriZo.BD.Empleador
 		{
 			IDbCommand command = CreateCommand("SELECT " + COLUMN_IDDETALLE + ", " + string.Join(", ", VALUE_COLUMNS) +
 				" FROM IATA_DETALLE WHERE " + COLUMN_IDDETALLE + " = :IDDETALLE");
-			AddParameter(command, COLUMN_IDDETALLE, id);
+			DbConstants.AddParameter(command, COLUMN_IDDETALLE, id);
 			return command;
 		}
 
@@ -265,7 +254,7 @@ namespace MelriZo.BD.Empleador
 		{
 			IDbCommand command = CreateCommand("SELECT " + COLUMN_IDDETALLE + ", " + string.Join(", ", VALUE_COLUMNS) +
 				" FROM IATA_DETALLE WHERE " + COLUMN_IDCABECERA + " = :IDCABECERA ORDER BY " + COLUMN_IDDETALLE);
-			AddParameter(command, COLUMN_IDCABECERA, id);
+			DbConstants.AddParameter(command, COLUMN_IDCABECERA, id);
 			return Select(command);
 		}
 	}
