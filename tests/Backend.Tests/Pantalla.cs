@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,24 +15,38 @@ namespace Backend.Tests
 	internal static class Pantalla
 	{
 		/// <summary>
-		/// Runs accion on each window of type tipo as it opens, while llamada runs.
+		/// Runs accion on each window of type tipo once it is the active window, as a user's click
+		/// lands, while llamada runs. A window whose accion throws is closed, and the first such
+		/// failure is thrown once llamada ends.
 		/// </summary>
 		public static T Responder<T>(string tipo, Action<Form> accion, Func<T> llamada)
 		{
 			Timer timer = new Timer { Interval = 50 };
 			Form atendido = null;
+			Exception fallo = null;
 			timer.Tick += delegate
 			{
 				Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.GetType().Name == tipo && x.Visible);
-				if (f != null && f != atendido)
+				if (f != null && f != atendido && Form.ActiveForm == f)
 				{
 					atendido = f;
-					accion(f);
+					try { accion(f); }
+					catch (Exception e)
+					{
+						fallo = fallo ?? e;
+						f.Close();
+					}
 				}
 			};
 			timer.Start();
 			try { return llamada(); }
-			finally { timer.Stop(); timer.Dispose(); }
+			finally
+			{
+				timer.Stop();
+				timer.Dispose();
+				if (fallo != null)
+					ExceptionDispatchInfo.Capture(fallo).Throw();
+			}
 		}
 
 		public static void Pulsar(Form f, string boton)
