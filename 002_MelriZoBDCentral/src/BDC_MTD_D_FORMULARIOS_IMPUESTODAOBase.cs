@@ -261,10 +261,11 @@ namespace MelriZo.BD.Central
 		/// <returns>IDbCommand to delete the record for the matching id parameter</returns>
 		protected override IDbCommand CreateDeleteOneCommand(object id)
 		{
-			// Matches on RENGLON alone. Every row with that line value is deleted, whatever its
-			// administration code, form sequence or box.
+			// The id is the entity: a line number recurs in every form and box, so the row is
+			// matched on the four key columns, as in the update.
+			BDC_MTD_D_FORMULARIOS_IMPUESTOEntity entity = (BDC_MTD_D_FORMULARIOS_IMPUESTOEntity) id;
 			IDbCommand dbCommand = (IDbCommand) CreateCommand(
-			"DELETE FROM  BDC_MTD_D_FORMULARIOS_IMPUESTO  WHERE   RENGLON  = :RENGLON "
+			"DELETE FROM  BDC_MTD_D_FORMULARIOS_IMPUESTO  WHERE   RENGLON  = :RENGLON  AND   BDCO_CODIGO_ADMINISTRACION  = :BDCO_CODIGO_ADMINISTRACION  AND   IDENTIFICADOR_CASILLA  = :IDENTIFICADOR_CASILLA  AND   BDCO_SECUENCIA_FORMULARIO  = :BDCO_SECUENCIA_FORMULARIO "
 			);
 
 			IDataParameterCollection parameters = dbCommand.Parameters;
@@ -272,22 +273,37 @@ namespace MelriZo.BD.Central
 			IDbDataParameter paramRENGLON = dbCommand.CreateParameter();
 
 			paramRENGLON.ParameterName = ":RENGLON";
-			// The id is bound as given, with no type check. The caller supplies the RENGLON value.
-			paramRENGLON.Value = id;
+			paramRENGLON.Value = entity.RENGLON;
 			parameters.Add(paramRENGLON);
+
+			IDbDataParameter paramBDCO_CODIGO_ADMINISTRACION = dbCommand.CreateParameter();
+			paramBDCO_CODIGO_ADMINISTRACION.ParameterName = ":BDCO_CODIGO_ADMINISTRACION";
+			paramBDCO_CODIGO_ADMINISTRACION.Value = entity.BDCO_CODIGO_ADMINISTRACION;
+			parameters.Add(paramBDCO_CODIGO_ADMINISTRACION);
+
+			IDbDataParameter paramIDENTIFICADOR_CASILLA = dbCommand.CreateParameter();
+			paramIDENTIFICADOR_CASILLA.ParameterName = ":IDENTIFICADOR_CASILLA";
+			paramIDENTIFICADOR_CASILLA.Value = entity.IDENTIFICADOR_CASILLA;
+			parameters.Add(paramIDENTIFICADOR_CASILLA);
+
+			IDbDataParameter paramBDCO_SECUENCIA_FORMULARIO = dbCommand.CreateParameter();
+			paramBDCO_SECUENCIA_FORMULARIO.ParameterName = ":BDCO_SECUENCIA_FORMULARIO";
+			paramBDCO_SECUENCIA_FORMULARIO.Value = entity.BDCO_SECUENCIA_FORMULARIO;
+			parameters.Add(paramBDCO_SECUENCIA_FORMULARIO);
 			
 			return dbCommand;
 		}
 
 
         /// <summary>
-        /// Selects by RENGLON alone, so the result can hold rows from several forms and boxes that
-        /// share that line value.
+        /// Selects the one row of the entity given as id, matched on its four key columns like the
+        /// delete.
         /// </summary>
         protected override IDbCommand CreateSelectOneCommand(object id)
 		{
+			BDC_MTD_D_FORMULARIOS_IMPUESTOEntity entity = (BDC_MTD_D_FORMULARIOS_IMPUESTOEntity) id;
 			IDbCommand dbCommand = (IDbCommand) CreateCommand(
-			"SELECT   BDCO_CODIGO_ADMINISTRACION ,  BDCO_SECUENCIA_FORMULARIO ,  IDENTIFICADOR_CASILLA ,  RENGLON ,  VALOR_N ,  VALOR_C  FROM  BDC_MTD_D_FORMULARIOS_IMPUESTO  WHERE   RENGLON  = :RENGLON "
+			"SELECT   BDCO_CODIGO_ADMINISTRACION ,  BDCO_SECUENCIA_FORMULARIO ,  IDENTIFICADOR_CASILLA ,  RENGLON ,  VALOR_N ,  VALOR_C  FROM  BDC_MTD_D_FORMULARIOS_IMPUESTO  WHERE   RENGLON  = :RENGLON  AND   BDCO_CODIGO_ADMINISTRACION  = :BDCO_CODIGO_ADMINISTRACION  AND   IDENTIFICADOR_CASILLA  = :IDENTIFICADOR_CASILLA  AND   BDCO_SECUENCIA_FORMULARIO  = :BDCO_SECUENCIA_FORMULARIO "
 			);
 
 			IDataParameterCollection parameters = dbCommand.Parameters;
@@ -295,8 +311,23 @@ namespace MelriZo.BD.Central
 			IDbDataParameter paramRENGLON = dbCommand.CreateParameter();
 
 			paramRENGLON.ParameterName = ":RENGLON";
-			paramRENGLON.Value = id;
+			paramRENGLON.Value = entity.RENGLON;
 			parameters.Add(paramRENGLON);
+
+			IDbDataParameter paramBDCO_CODIGO_ADMINISTRACION = dbCommand.CreateParameter();
+			paramBDCO_CODIGO_ADMINISTRACION.ParameterName = ":BDCO_CODIGO_ADMINISTRACION";
+			paramBDCO_CODIGO_ADMINISTRACION.Value = entity.BDCO_CODIGO_ADMINISTRACION;
+			parameters.Add(paramBDCO_CODIGO_ADMINISTRACION);
+
+			IDbDataParameter paramIDENTIFICADOR_CASILLA = dbCommand.CreateParameter();
+			paramIDENTIFICADOR_CASILLA.ParameterName = ":IDENTIFICADOR_CASILLA";
+			paramIDENTIFICADOR_CASILLA.Value = entity.IDENTIFICADOR_CASILLA;
+			parameters.Add(paramIDENTIFICADOR_CASILLA);
+
+			IDbDataParameter paramBDCO_SECUENCIA_FORMULARIO = dbCommand.CreateParameter();
+			paramBDCO_SECUENCIA_FORMULARIO.ParameterName = ":BDCO_SECUENCIA_FORMULARIO";
+			paramBDCO_SECUENCIA_FORMULARIO.Value = entity.BDCO_SECUENCIA_FORMULARIO;
+			parameters.Add(paramBDCO_SECUENCIA_FORMULARIO);
 			
 			return dbCommand;
 		}

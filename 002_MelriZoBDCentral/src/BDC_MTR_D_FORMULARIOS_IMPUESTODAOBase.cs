@@ -46,7 +46,8 @@ namespace MelriZo.BD.Central
 
 		#region Table and Primary Key
 		/// <summary>
-		/// Only RENGLON is named as the key here, although updates match on four columns.
+		/// Only RENGLON is named as the key here, although updates, deletes and selects match on
+		/// four columns.
 		/// </summary>
 		public static readonly string TABLE_PRIMARYKEY = "RENGLON";
 		public static readonly string TABLE_NAME = "BDC_MTR_D_FORMULARIOS_IMPUESTO";
@@ -249,16 +250,32 @@ namespace MelriZo.BD.Central
 		/// </summary>
 		protected override IDbCommand CreateDeleteOneCommand(object id)
 		{
-			// Deletes every row with this line number, whatever its office code, form sequence or
-			// box identifier, since only RENGLON is matched here while updates match four columns.
-			IDbCommand cmd = base.CreateCommand("DELETE FROM  BDC_MTR_D_FORMULARIOS_IMPUESTO  WHERE   RENGLON  = :RENGLON ");
+			// The id is the entity: a line number recurs in every form and box, so the row is
+			// matched on the four key columns, as in the update.
+			BDC_MTR_D_FORMULARIOS_IMPUESTOEntity entity = (BDC_MTR_D_FORMULARIOS_IMPUESTOEntity)id;
+			IDbCommand cmd = base.CreateCommand("DELETE FROM  BDC_MTR_D_FORMULARIOS_IMPUESTO  WHERE   RENGLON  = :RENGLON  AND   BDCO_CODIGO_ADMINISTRACION  = :BDCO_CODIGO_ADMINISTRACION  AND   IDENTIFICADOR_CASILLA  = :IDENTIFICADOR_CASILLA  AND   BDCO_SECUENCIA_FORMULARIO  = :BDCO_SECUENCIA_FORMULARIO ");
 			IDataParameterCollection parms = cmd.Parameters;
 			IDbDataParameter parm = null;
 			
 			//-- RENGLON
 			parm = cmd.CreateParameter();
 			parm.ParameterName = ":RENGLON";
-			parm.Value = id; 
+			parm.Value = entity.RENGLON; 
+			parms.Add(parm);
+			//-- BDCO_CODIGO_ADMINISTRACION
+			parm = cmd.CreateParameter();
+			parm.ParameterName = ":BDCO_CODIGO_ADMINISTRACION";
+			parm.Value = entity.BDCO_CODIGO_ADMINISTRACION;
+			parms.Add(parm);
+			//-- IDENTIFICADOR_CASILLA
+			parm = cmd.CreateParameter();
+			parm.ParameterName = ":IDENTIFICADOR_CASILLA";
+			parm.Value = entity.IDENTIFICADOR_CASILLA;
+			parms.Add(parm);
+			//-- BDCO_SECUENCIA_FORMULARIO
+			parm = cmd.CreateParameter();
+			parm.ParameterName = ":BDCO_SECUENCIA_FORMULARIO";
+			parm.Value = entity.BDCO_SECUENCIA_FORMULARIO;
 			parms.Add(parm);
 
 			return cmd;
@@ -270,9 +287,9 @@ namespace MelriZo.BD.Central
 		/// </summary>
 		protected override IDbCommand CreateSelectOneCommand(object id)
 		{
-			// Selects by RENGLON alone; if several forms share a line number this returns more
-			// than one row, and the caller gets whichever is read as the single record.
-			IDbCommand cmd = base.CreateCommand("SELECT   BDCO_CODIGO_ADMINISTRACION ,  BDCO_SECUENCIA_FORMULARIO ,  IDENTIFICADOR_CASILLA ,  RENGLON ,  VALOR_N ,  VALOR_C  FROM  BDC_MTR_D_FORMULARIOS_IMPUESTO  WHERE   RENGLON  = :RENGLON ");
+			// The id is the entity, matched on its four key columns like the delete.
+			BDC_MTR_D_FORMULARIOS_IMPUESTOEntity entity = (BDC_MTR_D_FORMULARIOS_IMPUESTOEntity)id;
+			IDbCommand cmd = base.CreateCommand("SELECT   BDCO_CODIGO_ADMINISTRACION ,  BDCO_SECUENCIA_FORMULARIO ,  IDENTIFICADOR_CASILLA ,  RENGLON ,  VALOR_N ,  VALOR_C  FROM  BDC_MTR_D_FORMULARIOS_IMPUESTO  WHERE   RENGLON  = :RENGLON  AND   BDCO_CODIGO_ADMINISTRACION  = :BDCO_CODIGO_ADMINISTRACION  AND   IDENTIFICADOR_CASILLA  = :IDENTIFICADOR_CASILLA  AND   BDCO_SECUENCIA_FORMULARIO  = :BDCO_SECUENCIA_FORMULARIO ");
 
 			IDataParameterCollection parms = cmd.Parameters;
 			IDbDataParameter parm = null;
@@ -280,7 +297,22 @@ namespace MelriZo.BD.Central
 			//-- RENGLON
 			parm = cmd.CreateParameter();
 			parm.ParameterName = ":RENGLON";
-			parm.Value = id; 
+			parm.Value = entity.RENGLON; 
+			parms.Add(parm);
+			//-- BDCO_CODIGO_ADMINISTRACION
+			parm = cmd.CreateParameter();
+			parm.ParameterName = ":BDCO_CODIGO_ADMINISTRACION";
+			parm.Value = entity.BDCO_CODIGO_ADMINISTRACION;
+			parms.Add(parm);
+			//-- IDENTIFICADOR_CASILLA
+			parm = cmd.CreateParameter();
+			parm.ParameterName = ":IDENTIFICADOR_CASILLA";
+			parm.Value = entity.IDENTIFICADOR_CASILLA;
+			parms.Add(parm);
+			//-- BDCO_SECUENCIA_FORMULARIO
+			parm = cmd.CreateParameter();
+			parm.ParameterName = ":BDCO_SECUENCIA_FORMULARIO";
+			parm.Value = entity.BDCO_SECUENCIA_FORMULARIO;
 			parms.Add(parm);
 
 			return cmd;

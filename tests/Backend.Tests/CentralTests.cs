@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
 using Adapdev.Data;
 using MelriZo.BD.Central;
 using MelriZo.BD.Central.Mock;
@@ -27,20 +29,48 @@ namespace Backend.Tests
 			RoundTrip(new BDC_MTR_FORMULARIOS_IMPUESTODAO(), mtr, mtr.SECUENCIA_FORMULARIO, delegate { mtr.FORMA_PAGO = "cheque"; mtr.ANIO = 2024; });
 		}
 
+		/// <summary>
+		/// A box is read and deleted by its four key columns: the same line of another form stays.
+		/// </summary>
 		[Fact]
 		public void BoxesAreSavedReadUpdatedAndDeleted()
 		{
 			MockBDC_MTD_D_FORMULARIOS_IMPUESTOEntity mtd = new MockBDC_MTD_D_FORMULARIOS_IMPUESTOEntity();
+			MockBDC_MTD_D_FORMULARIOS_IMPUESTOEntity otroMtd = new MockBDC_MTD_D_FORMULARIOS_IMPUESTOEntity();
 			mtd.BDCO_SECUENCIA_FORMULARIO = 9021;
-			mtd.RENGLON = 9021;
+			otroMtd.BDCO_SECUENCIA_FORMULARIO = 9023;
+			mtd.RENGLON = otroMtd.RENGLON = 9021;
 			mtd.VALOR_N = 12.5m;
-			RoundTrip(new BDC_MTD_D_FORMULARIOS_IMPUESTODAO(), mtd, mtd.RENGLON, delegate { mtd.VALOR_N = 40; mtd.VALOR_C = "cuarenta"; });
+			RoundTripBeside(new BDC_MTD_D_FORMULARIOS_IMPUESTODAO(), mtd, otroMtd, delegate { mtd.VALOR_N = 40; mtd.VALOR_C = "cuarenta"; });
 
 			MockBDC_MTR_D_FORMULARIOS_IMPUESTOEntity mtr = new MockBDC_MTR_D_FORMULARIOS_IMPUESTOEntity();
-			mtr.BDCO_SECUENCIA_FORMULARIO = 9022;
-			mtr.RENGLON = 9022;
+			MockBDC_MTR_D_FORMULARIOS_IMPUESTOEntity otroMtr = new MockBDC_MTR_D_FORMULARIOS_IMPUESTOEntity();
+			mtr.BDCO_SECUENCIA_FORMULARIO = otroMtr.BDCO_SECUENCIA_FORMULARIO = 9022;
+			mtr.RENGLON = otroMtr.RENGLON = 9022;
 			mtr.IDENTIFICADOR_CASILLA = 5;
-			RoundTrip(new BDC_MTR_D_FORMULARIOS_IMPUESTODAO(), mtr, mtr.RENGLON, delegate { mtr.VALOR_N = 7; mtr.VALOR_C = "siete"; });
+			otroMtr.IDENTIFICADOR_CASILLA = 6;
+			RoundTripBeside(new BDC_MTR_D_FORMULARIOS_IMPUESTODAO(), mtr, otroMtr, delegate { mtr.VALOR_N = 7; mtr.VALOR_C = "siete"; });
+		}
+
+		[Theory]
+		[InlineData("BDC_MTD_FORMULARIOS_IMPUESTO")]
+		[InlineData("BDC_MTR_FORMULARIOS_IMPUESTO")]
+		[InlineData("BDC_MTD_D_FORMULARIOS_IMPUESTO")]
+		[InlineData("BDC_MTR_D_FORMULARIOS_IMPUESTO")]
+		[InlineData("TDAV_SEGUIMIENTOS")]
+		[InlineData("TDAV_D_SEGUIMIENTOS")]
+		public void ADictionaryHoldsItsEntitiesAndItsEnumeratorYieldsThem(string tabla)
+		{
+			Assembly central = typeof(TDAV_SEGUIMIENTOSEntity).Assembly;
+			Type dictionaryType = central.GetType("MelriZo.BD.Central.Collections." + tabla + "EntityDictionary");
+			Type enumeratorType = central.GetType("MelriZo.BD.Central.Collections." + tabla + "EntityEnumerator");
+			object dictionary = Activator.CreateInstance(dictionaryType);
+			object entity = Activator.CreateInstance(central.GetType("MelriZo.BD.Central." + tabla + "Entity"));
+			dictionaryType.GetMethod("Add").Invoke(dictionary, new object[] { "clave", entity });
+			Assert.Same(entity, dictionaryType.GetProperty("Item").GetValue(dictionary, new object[] { "clave" }));
+			IEnumerator enumerator = (IEnumerator) Activator.CreateInstance(enumeratorType, dictionary);
+			Assert.True(enumerator.MoveNext());
+			Assert.Same(entity, enumeratorType.GetProperty("Current").GetValue(enumerator, null));
 		}
 
 		[Fact]
@@ -97,6 +127,24 @@ namespace Backend.Tests
 			finally
 			{
 				dao.Delete(id);
+			}
+		}
+
+		/// <summary>
+		/// RoundTrip of an entity whose id is the entity itself, with another row on the same line
+		/// that must stay.
+		/// </summary>
+		static void RoundTripBeside(AbstractDAO dao, object entity, object otra, Action change)
+		{
+			dao.Save(otra);
+			try
+			{
+				RoundTrip(dao, entity, entity, change);
+				Assert.Equal(1, dao.SelectOneDS(otra).Tables["Table"].Rows.Count);
+			}
+			finally
+			{
+				dao.Delete(otra);
 			}
 		}
 

@@ -41,7 +41,7 @@ namespace MelriZo.BD.Central.Collections
 		/// <summary>
 		/// Adds an entry to the dictionary using the specified key and value
 		/// </summary>
-		public void Add(string key, string value)
+		public void Add(string key, BDC_MTD_D_FORMULARIOS_IMPUESTOEntity value)
 		{
 			// Adding a key that is already present throws, while the indexer setter replaces the
 			// entry instead.

@@ -31,9 +31,8 @@ namespace MelriZo.BD.Central.Collections
 		/// </summary>
 		public BDC_MTD_D_FORMULARIOS_IMPUESTOEntityEnumerator(BDC_MTD_D_FORMULARIOS_IMPUESTOEntityDictionary mappings)
 		{
-			// The enumerator walks the dictionary as IEnumerable, so its items come from the
-			// dictionary's own enumerator.
-			this.temp = (System.Collections.IEnumerable)(mappings);
+			// The dictionary's values supply the items; its own enumerator yields key and value pairs.
+			this.temp = mappings.Values;
 			this.baseEnumerator = temp.GetEnumerator();
 		}
 		

@@ -41,7 +41,7 @@ namespace MelriZo.BD.Central.Collections
 		/// <summary>
 		/// Adds an entry to the dictionary using the specified key and value
 		/// </summary>
-		public void Add(string key, string value)
+		public void Add(string key, BDC_MTD_FORMULARIOS_IMPUESTOEntity value)
 		{
 			// A duplicate key throws here, while the indexer setter replaces the entry.
 			this.Dictionary.Add(key, value);

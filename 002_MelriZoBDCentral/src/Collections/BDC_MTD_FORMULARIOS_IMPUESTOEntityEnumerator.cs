@@ -30,8 +30,8 @@ namespace MelriZo.BD.Central.Collections
 		/// </summary>
 		public BDC_MTD_FORMULARIOS_IMPUESTOEntityEnumerator(BDC_MTD_FORMULARIOS_IMPUESTOEntityDictionary mappings)
 		{
-			// The dictionary's own enumerator supplies the items.
-			this.temp = (System.Collections.IEnumerable)(mappings);
+			// The dictionary's values supply the items; its own enumerator yields key and value pairs.
+			this.temp = mappings.Values;
 			this.baseEnumerator = temp.GetEnumerator();
 		}
 		
