@@ -24,8 +24,8 @@ namespace MelriZo.BD.Central
 		#region CONSTANTS TO IMPLEMENT
 		
 		/// <summary>
-		/// Single-column key used by the delete and select-one commands, while updates match on all
-		/// four key columns, so RENGLON alone may match rows of several forms.
+		/// Single-column key; the update, delete and select-one commands match on all four key
+		/// columns, since RENGLON alone may match rows of several forms.
 		/// </summary>
 		public static readonly string TABLE_PRIMARYKEY = "RENGLON";
 		public static readonly string TABLE_NAME = "BDC_MTD_D_FORMULARIOS_IMPUESTO";
@@ -217,29 +217,47 @@ namespace MelriZo.BD.Central
 		}
 
 		/// <summary>
-		/// Deletes every row whose RENGLON equals the id, whatever the office code, form sequence
-		/// or box.
+		/// Deletes the row of the entity given as id, matched on the four key columns as in the
+		/// update: a line number recurs in every form and box.
 		/// </summary>
 		protected override IDbCommand CreateDeleteOneCommand(object id)
 		{
+			BDC_MTD_D_FORMULARIOS_IMPUESTOEntity en = (BDC_MTD_D_FORMULARIOS_IMPUESTOEntity) id;
 			IDbCommand cmd = CreateCommand("DELETE FROM " + TABLE_NAME + " WHERE " +
-				" RENGLON = :RENGLON ");
+				" RENGLON = :RENGLON  AND   BDCO_CODIGO_ADMINISTRACION = :BDCO_CODIGO_ADMINISTRACION  AND   IDENTIFICADOR_CASILLA = :IDENTIFICADOR_CASILLA  AND   BDCO_SECUENCIA_FORMULARIO = :BDCO_SECUENCIA_FORMULARIO ");
 			IDataParameterCollection parms = cmd.Parameters;
 			
 			IDbDataParameter prm = cmd.CreateParameter();
 			prm.ParameterName = ":RENGLON";
-			prm.Value = id;
+			prm.Value = en.RENGLON;
+			parms.Add(prm);
+			
+			prm = cmd.CreateParameter();
+			prm.ParameterName = ":BDCO_CODIGO_ADMINISTRACION";
+			prm.Value = en.BDCO_CODIGO_ADMINISTRACION;
+			parms.Add(prm);
+			
+			prm = cmd.CreateParameter();
+			prm.ParameterName = ":IDENTIFICADOR_CASILLA";
+			prm.Value = en.IDENTIFICADOR_CASILLA;
+			parms.Add(prm);
+			
+			prm = cmd.CreateParameter();
+			prm.ParameterName = ":BDCO_SECUENCIA_FORMULARIO";
+			prm.Value = en.BDCO_SECUENCIA_FORMULARIO;
 			parms.Add(prm);
 			
 			return cmd;
 		}
 
 		/// <summary>
-		/// Can return several rows because only RENGLON is matched. The column order here differs
-		/// from the insert, which matters only to positional readers, not to MapObject.
+		/// The row of the entity given as id, matched on its four key columns like the delete. The
+		/// column order here differs from the insert, which matters only to positional readers, not
+		/// to MapObject.
 		/// </summary>
 		protected override IDbCommand CreateSelectOneCommand(object id)
 		{
+			BDC_MTD_D_FORMULARIOS_IMPUESTOEntity en = (BDC_MTD_D_FORMULARIOS_IMPUESTOEntity) id;
 			IDbCommand cmd = CreateCommand("SELECT " +
 				" BDCO_CODIGO_ADMINISTRACION , " +
 				" BDCO_SECUENCIA_FORMULARIO , " +
@@ -248,12 +266,27 @@ namespace MelriZo.BD.Central
 				" VALOR_N , " +
 				" VALOR_C " +
 				" FROM " + TABLE_NAME + " WHERE " +
-				" RENGLON = :RENGLON ");
+				" RENGLON = :RENGLON  AND   BDCO_CODIGO_ADMINISTRACION = :BDCO_CODIGO_ADMINISTRACION  AND   IDENTIFICADOR_CASILLA = :IDENTIFICADOR_CASILLA  AND   BDCO_SECUENCIA_FORMULARIO = :BDCO_SECUENCIA_FORMULARIO ");
 			IDataParameterCollection parms = cmd.Parameters;
 			
 			IDbDataParameter prm = cmd.CreateParameter();
 			prm.ParameterName = ":RENGLON";
-			prm.Value = id;
+			prm.Value = en.RENGLON;
+			parms.Add(prm);
+			
+			prm = cmd.CreateParameter();
+			prm.ParameterName = ":BDCO_CODIGO_ADMINISTRACION";
+			prm.Value = en.BDCO_CODIGO_ADMINISTRACION;
+			parms.Add(prm);
+			
+			prm = cmd.CreateParameter();
+			prm.ParameterName = ":IDENTIFICADOR_CASILLA";
+			prm.Value = en.IDENTIFICADOR_CASILLA;
+			parms.Add(prm);
+			
+			prm = cmd.CreateParameter();
+			prm.ParameterName = ":BDCO_SECUENCIA_FORMULARIO";
+			prm.Value = en.BDCO_SECUENCIA_FORMULARIO;
 			parms.Add(prm);
 			
 			return cmd;

@@ -15,8 +15,8 @@ namespace MelriZo.BD.Central{
 		public static readonly string COLUMN_VALOR_C = "VALOR_C";
 		public static readonly string COLUMN_VALOR_N = "VALOR_N";
 		/// <summary>
-		/// Only RENGLON is named as the key, and the base class's single-id commands build on it.
-		/// The update command matches on four columns.
+		/// Only RENGLON is named as the key, although the update, delete and select-one commands
+		/// match on four columns.
 		/// </summary>
 		public static readonly string TABLE_PRIMARYKEY = "RENGLON";
 		public static readonly string TABLE_NAME="BDC_MTR_D_FORMULARIOS_IMPUESTO";
@@ -144,16 +144,31 @@ namespace MelriZo.BD.Central{
 
 		protected override IDbCommand CreateDeleteOneCommand(object id)
 		{
-			// Filters on RENGLON alone (TABLE_PRIMARYKEY), not on the four columns the update
-			// uses. Every row with this line number is removed, whatever its form, administration
-			// or box.
-			IDbCommand dbCommand = CreateCommand("DELETE FROM " + TABLE_NAME + " WHERE " + COLUMN_RENGLON + " = :RENGLON ");
+			// The id is the entity: a line number recurs in every form and box, so the row is
+			// matched on the four key columns, as in the update.
+			BDC_MTR_D_FORMULARIOS_IMPUESTOEntity entity = (BDC_MTR_D_FORMULARIOS_IMPUESTOEntity) id;
+			IDbCommand dbCommand = CreateCommand("DELETE FROM " + TABLE_NAME + " WHERE " + COLUMN_RENGLON + " = :RENGLON AND " + COLUMN_BDCO_CODIGO_ADMINISTRACION + " = :BDCO_CODIGO_ADMINISTRACION AND " + COLUMN_IDENTIFICADOR_CASILLA + " = :IDENTIFICADOR_CASILLA AND " + COLUMN_BDCO_SECUENCIA_FORMULARIO + " = :BDCO_SECUENCIA_FORMULARIO ");
 			IDataParameterCollection parms = dbCommand.Parameters;
 			IDbDataParameter dbParam = null;
 			
 			dbParam = dbCommand.CreateParameter();
 			dbParam.ParameterName = ":RENGLON";
-			dbParam.Value = id;
+			dbParam.Value = entity.RENGLON;
+			parms.Add(dbParam);
+
+			dbParam = dbCommand.CreateParameter();
+			dbParam.ParameterName = ":BDCO_CODIGO_ADMINISTRACION";
+			dbParam.Value = entity.BDCO_CODIGO_ADMINISTRACION;
+			parms.Add(dbParam);
+
+			dbParam = dbCommand.CreateParameter();
+			dbParam.ParameterName = ":IDENTIFICADOR_CASILLA";
+			dbParam.Value = entity.IDENTIFICADOR_CASILLA;
+			parms.Add(dbParam);
+
+			dbParam = dbCommand.CreateParameter();
+			dbParam.ParameterName = ":BDCO_SECUENCIA_FORMULARIO";
+			dbParam.Value = entity.BDCO_SECUENCIA_FORMULARIO;
 			parms.Add(dbParam);
 			
 			return dbCommand;
@@ -161,15 +176,30 @@ namespace MelriZo.BD.Central{
 
 		protected override IDbCommand CreateSelectOneCommand(object id)
 		{
-			// Matches on RENGLON only, like the delete. Several forms can share a line number, so
-			// more than one row may come back.
-			IDbCommand dbCommand = CreateCommand("SELECT " + COLUMN_BDCO_CODIGO_ADMINISTRACION + ", " + COLUMN_BDCO_SECUENCIA_FORMULARIO + ", " + COLUMN_IDENTIFICADOR_CASILLA + ", " + COLUMN_RENGLON + ", " + COLUMN_VALOR_N + ", " + COLUMN_VALOR_C + " FROM " + TABLE_NAME + " WHERE " + COLUMN_RENGLON + " = :RENGLON ");
+			// The id is the entity, matched on its four key columns like the delete.
+			BDC_MTR_D_FORMULARIOS_IMPUESTOEntity entity = (BDC_MTR_D_FORMULARIOS_IMPUESTOEntity) id;
+			IDbCommand dbCommand = CreateCommand("SELECT " + COLUMN_BDCO_CODIGO_ADMINISTRACION + ", " + COLUMN_BDCO_SECUENCIA_FORMULARIO + ", " + COLUMN_IDENTIFICADOR_CASILLA + ", " + COLUMN_RENGLON + ", " + COLUMN_VALOR_N + ", " + COLUMN_VALOR_C + " FROM " + TABLE_NAME + " WHERE " + COLUMN_RENGLON + " = :RENGLON AND " + COLUMN_BDCO_CODIGO_ADMINISTRACION + " = :BDCO_CODIGO_ADMINISTRACION AND " + COLUMN_IDENTIFICADOR_CASILLA + " = :IDENTIFICADOR_CASILLA AND " + COLUMN_BDCO_SECUENCIA_FORMULARIO + " = :BDCO_SECUENCIA_FORMULARIO ");
 			IDataParameterCollection parms = dbCommand.Parameters;
 			IDbDataParameter dbParam = null;
 			
 			dbParam = dbCommand.CreateParameter();
 			dbParam.ParameterName = ":RENGLON";
-			dbParam.Value = id;
+			dbParam.Value = entity.RENGLON;
+			parms.Add(dbParam);
+
+			dbParam = dbCommand.CreateParameter();
+			dbParam.ParameterName = ":BDCO_CODIGO_ADMINISTRACION";
+			dbParam.Value = entity.BDCO_CODIGO_ADMINISTRACION;
+			parms.Add(dbParam);
+
+			dbParam = dbCommand.CreateParameter();
+			dbParam.ParameterName = ":IDENTIFICADOR_CASILLA";
+			dbParam.Value = entity.IDENTIFICADOR_CASILLA;
+			parms.Add(dbParam);
+
+			dbParam = dbCommand.CreateParameter();
+			dbParam.ParameterName = ":BDCO_SECUENCIA_FORMULARIO";
+			dbParam.Value = entity.BDCO_SECUENCIA_FORMULARIO;
 			parms.Add(dbParam);
 			
 			return dbCommand;
