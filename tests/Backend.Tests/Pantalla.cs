@@ -49,8 +49,12 @@ namespace Backend.Tests
 			}
 		}
 
+		/// <summary>
+		/// Presses the button, which a user can do only while it is shown.
+		/// </summary>
 		public static void Pulsar(Form f, string boton)
 		{
+			Assert.True(f.Controls[boton].Visible, boton + " is not shown");
 			((Button)f.Controls[boton]).PerformClick();
 		}
 
