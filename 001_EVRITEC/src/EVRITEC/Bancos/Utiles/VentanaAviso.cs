@@ -4,8 +4,8 @@ using System.Data;
 namespace EVRITEC.Controles
 {
 	/// <summary>
-	/// Values start at 1, so default(VentanaAvisoModo), used by the overloads without a mode, is 0
-	/// and matches none of the named members.
+	/// Values start at 1, so 0 matches none of the named members. The overloads without a mode
+	/// pass Ninguna, which keeps the form's Información default.
 	/// </summary>
 	public enum VentanaAvisoModo : int
 	{
@@ -52,7 +52,7 @@ namespace EVRITEC.Controles
                 // passed, so the form decides what to show for them.
                 FormMensaje formMensaje = new FormMensaje(
                     (IWin32Window) null,
-                    default(VentanaAvisoModo),
+                    VentanaAvisoModo.Ninguna,
                     null
                     ,mensajeError
                     ,null,null,null);
@@ -68,7 +68,7 @@ namespace EVRITEC.Controles
                 // The parent given here becomes the dialog owner, so it stays over that window
                 // instead of the null owner used by the first overload.
                 FormMensaje formMensaje = new FormMensaje(parent,
-                    default(VentanaAvisoModo),
+                    VentanaAvisoModo.Ninguna,
                     null,
                     mensajeError
                     ,null,null,null);
@@ -81,7 +81,7 @@ namespace EVRITEC.Controles
 				MensajeDelCodigo (mensaje);
                 FormMensaje formMensaje = new FormMensaje(
                     (IWin32Window) null,
-                    default(VentanaAvisoModo),
+                    VentanaAvisoModo.Ninguna,
                     titulo,
 					mensajeError
                     ,null,null,null);
@@ -94,7 +94,7 @@ namespace EVRITEC.Controles
             {
 				MensajeDelCodigo (mensaje);
                 FormMensaje formMensaje = new FormMensaje(parent, 
-                    default(VentanaAvisoModo),
+                    VentanaAvisoModo.Ninguna,
                     titulo,
                     mensajeError
                     ,null,null,null);
@@ -108,7 +108,7 @@ namespace EVRITEC.Controles
 				MensajeDelCodigo (mensaje);
                 // This overload has no parent, so the dialog gets no owner window.
                 FormMensaje formMensaje = new FormMensaje(null,
-                    default(VentanaAvisoModo),
+                    VentanaAvisoModo.Ninguna,
                     titulo,
                     mensajeError
                     ,detalle,null,null);
