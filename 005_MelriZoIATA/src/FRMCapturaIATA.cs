@@ -970,6 +970,8 @@ namespace MelriZo.IATA
                 System.IO.FileStream ArchivoIatad2 = new System.IO.FileStream(file,FileMode.Open, FileAccess.Read);
                 System.IO.StreamReader Lector = new System.IO.StreamReader(ArchivoIatad);
                 System.IO.StreamReader Lectorcon = new System.IO.StreamReader(ArchivoIatad2);
+                try
+                {
                 string Texto;
                 string[] Fila;
                 int Registro = 0;
@@ -1162,11 +1164,14 @@ namespace MelriZo.IATA
                     EVRITEC.Controles.VentanaAviso.Mostrar(EVRITEC.Controles.VentanaAvisoModo.Mensaje, "Datos registrados exitosamente");
                 }
 
-                // The readers are closed only when execution reaches this point. The early return
-                // for an existing period and any exception thrown earlier leave both file streams
-                // open.
-                Lector.Close();
-                Lectorcon.Close();
+                }
+                finally
+                {
+                    // The readers are closed however the import ends: at the end, at the early
+                    // return for an existing period, or on an exception.
+                    Lector.Close();
+                    Lectorcon.Close();
+                }
         }
         
         
@@ -1282,8 +1287,8 @@ namespace MelriZo.IATA
 
                     try
                     {
-                        /*******Validacion del campo Mes de transaccion*******/
-                        if ((Convert.ToDateTime(dato[5])).Month > Convert.ToInt32(TxtPeriodoMes.Text) || (Convert.ToDateTime(dato[5])).Month < Convert.ToInt32(TxtPeriodoMes.Text))
+                        /*******Validacion del campo Mes y Año de transaccion*******/
+                        if ((Convert.ToDateTime(dato[5])).Month > Convert.ToInt32(TxtPeriodoMes.Text) || (Convert.ToDateTime(dato[5])).Month < Convert.ToInt32(TxtPeriodoMes.Text) || (Convert.ToDateTime(dato[5])).Year != Convert.ToInt32(TxtPeriodoAnio.Text))
                         {
                             lbxMensajes.Items.Add("Error en la fila: " + reg + " El registro no pertenece al período");
                             val = 1;
@@ -1480,8 +1485,8 @@ namespace MelriZo.IATA
                     catch (Exception ex)
                     {
                         // Any exception during import removes the active header for the period, so
-                        // a partial load does not block a retry. If no header was saved yet,
-                        // li1[0] throws inside this catch.
+                        // a partial load does not block a retry. If no header was saved yet, there
+                        // is none to remove.
                         MelriZo.BD.Empleador.IATA_CabeceraDAO dao1 = new MelriZo.BD.Empleador.IATA_CabeceraDAO();
                         MelriZo.BD.Empleador.IATA_CabeceraEntity vo1 = new MelriZo.BD.Empleador.IATA_CabeceraEntity();
                         vo1.AnioPeriodo = Convert.ToInt16(TxtPeriodoAnio.Text);
@@ -1489,8 +1494,11 @@ namespace MelriZo.IATA
                         vo1.NIT = Convert.ToDecimal(TxtNit.Text);
                         vo1.UltimoEstado = "A";
                         System.Collections.IList li1 = dao1.SelectIATACabeceraByExample(vo1);
-                        vo1 = (MelriZo.BD.Empleador.IATA_CabeceraEntity)li1[0];
-                        dao1.Delete(vo1.IdCabecera);
+                        if (li1.Count > 0)
+                        {
+                            vo1 = (MelriZo.BD.Empleador.IATA_CabeceraEntity)li1[0];
+                            dao1.Delete(vo1.IdCabecera);
+                        }
                         EVRITEC.Controles.VentanaAviso.Mostrar(EVRITEC.Controles.VentanaAvisoModo.Error, "Archivo de captura inválido", "Error al capturar los datos", ex.ToString());
                         break;
                     }
